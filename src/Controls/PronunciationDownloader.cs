@@ -53,7 +53,7 @@ namespace myVocabulary.Controls
         {
             InitializeComponent();
             _state = DOWNLOADSTATE.IDLE;
-            _sourceUrl = new Uri("http://www.thefreedictionary.com/");
+            _sourceUrl = new Uri(Properties.Settings.Default.SourceUrl);
             _downloadUKPath = ".";
             _downloadUSAPath = ".";
 
@@ -149,6 +149,8 @@ namespace myVocabulary.Controls
         {
             _state = DOWNLOADSTATE.DOWNLOADING;
             _word = word;
+            _currentUkFile = null;
+            _currentUSAFile = null;
             startGetMp3Word(httpSource);
             Invalidate();
 

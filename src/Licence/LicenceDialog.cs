@@ -30,7 +30,7 @@ namespace myVocabulary.Licence
 				
 				string strResult;
 			
-				string url = String.Format("http://licensing.example/checkLicense.php?license={0}", license);
+				string url = String.Format("{0}checkLicense.php?license={1}", Properties.Settings.Default.LicenceServerUrl, license);
 
 				HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
 				
@@ -71,7 +71,7 @@ namespace myVocabulary.Licence
 				
 				string strResult;
 			
-				string url = String.Format("http://licensing.example/activeLicense.php?license={0}", license);
+				string url = String.Format("{0}activeLicense.php?license={1}", Properties.Settings.Default.LicenceServerUrl, license);
 
 				HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
 				

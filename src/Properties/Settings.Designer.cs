@@ -12,5 +12,23 @@ namespace myVocabulary.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://www.thefreedictionary.com/")]
+        public string SourceUrl {
+            get {
+                return ((string)(this["SourceUrl"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://licensing.example/")]
+        public string LicenceServerUrl {
+            get {
+                return ((string)(this["LicenceServerUrl"]));
+            }
+        }
     }
 }

@@ -146,7 +146,7 @@ namespace myVocabulary.Views
 			
 		}
 		
-		private void updateTrackWords(){
+		public void updateTrackWords(){
 			int track = 1;
 			IdiomWord word;
 			string tmpfull;
