@@ -28,6 +28,7 @@ namespace myVocabulary.Views
             Topic currentTopic = _mainForm.GetCurrentTopic();
             // Get Idioms' Data from the User Interface
             IdiomWord idiomWord = getWordFromUI();
+            if (idiomWord == null) return;
             // Duplicates are checked against the whole vocabulary, not only the current topic, so
             // a word in another topic also blocks the add.
             if (!vocabulary.HasWord(idiomWord))
@@ -44,8 +45,7 @@ namespace myVocabulary.Views
         }
 
         /// <summary>
-        /// An empty field only shows a message; the remaining fields are still read, and the word
-        /// is returned with that field left unset.
+        /// Returns null after showing a message when the word, pronunciation or meaning is empty.
         /// </summary>
         private IdiomWord getWordFromUI() {
             IdiomWord idiomWord = new IdiomWord();
@@ -57,6 +57,7 @@ namespace myVocabulary.Views
             else
             {
                 MessageBox.Show("Error en recuperar datos de la palabra nueva");
+                return null;
             }
 
             if (!string.IsNullOrEmpty(tbPronunciation.Text))
@@ -66,6 +67,7 @@ namespace myVocabulary.Views
             else
             {
                 MessageBox.Show("Error en recuperar datos de la palabra nueva");
+                return null;
             }
             
             if (!string.IsNullOrEmpty(tbWordMeanings.Text))
@@ -75,6 +77,7 @@ namespace myVocabulary.Views
             else
             {
                 MessageBox.Show("Error en recuperar datos de la palabra nueva");
+                return null;
             }
             
             // Local time, not UTC.

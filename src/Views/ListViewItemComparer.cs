@@ -40,13 +40,13 @@ namespace myVocabulary.Views
             ListViewItem _y = (ListViewItem)y;
 
             
-            if (_x.SubItems[_col].Tag.GetType() == typeof(System.DateTime))
+            if (_x.SubItems[_col].Tag is System.DateTime)
             {
                 DateTime dtX = DateTime.Parse(_x.SubItems[_col].Text);
                 DateTime dtY = DateTime.Parse(_y.SubItems[_col].Text);
                 returnVal = DateTime.Compare(dtX, dtY);
             }
-            if (_x.SubItems[_col].Tag.GetType() == typeof(System.Int32))
+            if (_x.SubItems[_col].Tag is System.Int32)
             {
                 int intX, intY;
                 if (Int32.TryParse(_x.SubItems[_col].Text, out intX) && Int32.TryParse(_y.SubItems[_col].Text, out intY))
@@ -54,7 +54,7 @@ namespace myVocabulary.Views
                 else
                     returnVal = String.Compare(((ListViewItem)x).SubItems[_col].Text, ((ListViewItem)y).SubItems[_col].Text);
             }
-            if (_x.SubItems[_col].Tag.GetType() == typeof(System.String))
+            if (_x.SubItems[_col].Tag == null || _x.SubItems[_col].Tag is System.String)
             {
                 returnVal = String.Compare(((ListViewItem)x).SubItems[_col].Text, ((ListViewItem)y).SubItems[_col].Text);
             }

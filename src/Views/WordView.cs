@@ -98,9 +98,7 @@ namespace myVocabulary.Views
 
             string wordMeaning = word.GetMeaning();
 
-            // Splitting on both characters makes each "\r\n" pair yield an empty line between
-            // them, so "a\r\nb" becomes three lines: "a", "", "b".
-            string[] meanings = wordMeaning.Split(new char[] {'\r','\n'});
+            string[] meanings = wordMeaning.Split(new string[] {"\r\n", "\r", "\n"}, StringSplitOptions.None);
 
             tbWordMeanings.Lines = meanings;
 

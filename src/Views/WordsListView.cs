@@ -160,13 +160,13 @@ namespace myVocabulary.Views
 						setTrackToMp3(word.PronunciationUKMP3,track);
 						track++;
 					}else{
-						tmpfull = String.Format(@".\UK\{0}",word.PronunciationUKMP3);
+						tmpfull = String.Format(@".\Uk\{0}",word.PronunciationUKMP3);
 						if(File.Exists(tmpfull)){
 
 							setTrackToMp3(tmpfull,track);
 							track++;
 						}
-						otherfull = String.Format(@".\USA\{0}",word.PronunciationUKMP3);
+						otherfull = String.Format(@".\USA\{0}",word.PronunciationUsaMP3);
 						if(File.Exists(otherfull)){
 
 							setTrackToMp3(otherfull,track);
