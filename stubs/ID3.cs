@@ -36,12 +36,8 @@ namespace ID3
                         tag.Album = Album;
                         tag.Year = uint.Parse(Year);
                         tag.Comment = Comment;
+                        file.Save();
                     }
-                    else
-                    {
-                        file.RemoveTags(TagTypes.Id3v1);
-                    }
-                    file.Save();
                 }
             }
         }
