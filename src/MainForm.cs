@@ -68,7 +68,7 @@ namespace myVocabulary
         /// Fills the tree with the vocabulary and its topics, then selects the given topic, or the
         /// whole vocabulary when it is null.
         /// </summary>
-        private void fillTopicsUI(Topic selected)
+        public void fillTopicsUI(Topic selected)
         {
             List<Topic> topics = _vocabulary.GetTopics();
             topics.Sort();
@@ -101,6 +101,8 @@ namespace myVocabulary
         private void ontvTopics_AfterSelect(object sender, TreeViewEventArgs e)
         {
             Topic topic = e.Node.Tag as Topic;
+            // The Add word view adds to the topic picked here, so it works only while one is.
+            addWordView.Enabled = topic != null;
             if (topic == null)
                 wordsListView.UpdateWord(_vocabulary.GetAllWords());
             else

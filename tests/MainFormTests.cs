@@ -77,12 +77,17 @@ namespace myVocabulary.Tests
         {
             Ui.RunProgram(_file, form =>
             {
-                Ui.SelectTopic(form, "Food");
                 Ui.Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
                 Control view = Ui.Find<Control>(form, "addWordView");
                 Ui.TypeWord(view, "milk", "milk", "leche");
                 Ui.Click(view, "bttnAdd");
-                Assert.Equal(new[] { "bread", "milk" }, form.GetCurrentTopic().GetWords().Select(w => w.Word));
+                Assert.False(view.Enabled);
+                Assert.DoesNotContain("milk", form.GetVocabulary().GetAllWords().Select(w => w.Word));
+
+                Ui.SelectTopic(form, "Food");
+                Ui.Click(view, "bttnAdd");
+                Assert.Equal(new[] { "bread", "milk" }, Ui.ListedWords(form));
+                Assert.True(form.ModifiedVocabulary);
                 Assert.Empty(Ui.Messages);
             });
         }

@@ -35,6 +35,8 @@ namespace myVocabulary.Views
             {
                 // Add the Word
                 currentTopic.AddWord(idiomWord);
+                _mainForm.ModifiedVocabulary = true;
+                _mainForm.fillTopicsUI(currentTopic);
             }
             else
             {
