@@ -1,11 +1,13 @@
 // Stand-in for the browser engine behind System.Windows.Forms.WebBrowser, which Mono lacks here. Only the
 // members PronunciationDownloader uses: Navigate fetches the page over HTTP and raises DocumentCompleted
-// later on the caller's (UI) thread; the document's All holds the whole page as one element.
+// later on the caller's (UI) thread; the document's All holds the whole page as one element. Dispose comes
+// from Component.
+using System.ComponentModel;
 using System.Net;
 
 namespace System.Windows.Forms
 {
-    public class WebBrowser
+    public class WebBrowser : Component
     {
         public event WebBrowserDocumentCompletedEventHandler DocumentCompleted;
 

@@ -112,10 +112,33 @@ namespace myVocabulary.Tests
                 Assert.Equal("bread", Ui.Find<TextBox>(Ui.Find<Control>(form, "wordView"), "tbNewWord").Text);
                 Assert.True(form.ModifiedVocabulary);
 
+                Ui.InNextDialog<AddWordDialog>(dialog =>
+                {
+                    TextBox box = Ui.Find<TextBox>(dialog, "tbNewWord");
+                    box.Clear();
+                    foreach (char letter in "catfish")
+                        box.AppendText(letter.ToString());
+                    Assert.Equal("catfish", box.Text);
+                });
+                Ui.Menu(form, "Add word...");
+                Assert.Equal(10, form.GetVocabulary().GetWordByName("cat").Frequency);
+
                 Ui.InNextDialog<AddWordDialog>(dialog => Ui.Find<TextBox>(dialog, "tbNewWord").Text = "cat");
                 Ui.Menu(form, "Add word...");
                 Assert.Equal(11, form.GetVocabulary().GetWordByName("cat").Frequency);
                 Assert.Equal("Ya existe la palabra 'cat'. Se ha incrementado la frecuencia a 11", Ui.Messages.Last());
+            });
+
+            Ui.RunProgram(Path.Combine(Path.GetDirectoryName(_file), "new.xml"), form =>
+            {
+                Ui.InNextDialog<AddWordDialog>(dialog =>
+                {
+                    Ui.TypeWord(dialog, "milk", "milk", "leche");
+                    Ui.Click(dialog, "bttnAdd");
+                });
+                Ui.Menu(form, "Add word...");
+                Assert.Equal(new[] { "Please, create a topic for the new word first" }, Ui.Messages);
+                Assert.False(form.ModifiedVocabulary);
             });
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using myVocabulary.Controls;
 using myVocabulary.Dialogs;
@@ -70,11 +71,17 @@ namespace myVocabulary.Tests
                     Assert.True(Ui.Find<Button>(dialog, "bttnPlayUsa").Enabled);
                     Add(dialog, DialogResult.Yes);
                     Assert.Equal(PronunciationDownloader.DOWNLOADSTATE.DOWNLOADED, Download(dialog, "banana").State);
+                    Add(dialog, DialogResult.Yes);
+                    Ui.Find<CheckBox>(dialog, "chckDownloadAudio").Checked = false;
+                    Ui.Find<TextBox>(dialog, "tbNewWord").Text = "pear";
                     Add(dialog, DialogResult.No);
                 });
                 Ui.Menu(form, "Add word...");
                 IdiomWord apple = form.GetVocabulary().GetWordByName("apple");
                 IdiomWord banana = form.GetVocabulary().GetWordByName("banana");
+                IdiomWord pear = form.GetVocabulary().GetWordByName("pear");
+                Assert.Null(pear.PronunciationUKMP3);
+                Assert.Null(pear.PronunciationUsaMP3);
                 Assert.Equal("apple-uk.mp3", apple.PronunciationUKMP3);
                 Assert.Equal("apple-usa.mp3", apple.PronunciationUsaMP3);
                 Assert.Null(banana.PronunciationUKMP3);
@@ -101,6 +108,44 @@ namespace myVocabulary.Tests
                 Assert.Null(zzz.PronunciationUKMP3);
                 Assert.Null(zzz.PronunciationUsaMP3);
             });
+        }
+
+        /// <summary>Pages with a flash embed that holds no recording before the apple's UK one, and with a recording that is gone.</summary>
+        private class EmbedsSite : StandInServer
+        {
+            public string Recordings;
+
+            protected override void Answer(HttpListenerRequest request, HttpListenerResponse response)
+            {
+                string recording = request.Url.AbsolutePath == "/apple" ? "UK/apple.mp3" : "UK/gone.mp3";
+                SendText(response, "<object><embed src=\"ad.swf\"></embed></object><object><embed flashvars=\"sound_src=" + Recordings + recording + "&amp;\"></embed></object>");
+            }
+        }
+
+        [Fact]
+        public void AnEmbedWithoutARecordingIsPassedOverAndARecordingThatFailsIsNotFound()
+        {
+            EmbedsSite site = new EmbedsSite { Recordings = Settings.Default.SourceUrl + "recordings/" };
+            int port = Ui.FreePort();
+            site.Start(port);
+            Settings.Default["SourceUrl"] = "http://127.0.0.1:" + port + "/";
+            try
+            {
+                Ui.RunProgram(_file, form =>
+                {
+                    Ui.InNextDialog<AddWordDialog>(dialog =>
+                    {
+                        Assert.Equal(PronunciationDownloader.DOWNLOADSTATE.DOWNLOADED, Download(dialog, "apple").State);
+                        Assert.Equal(PronunciationDownloader.DOWNLOADSTATE.NOTFOUNDWORD, Download(dialog, "gone").State);
+                    });
+                    Ui.Menu(form, "Add word...");
+                });
+            }
+            finally
+            {
+                site.Stop();
+            }
+            Assert.True(File.Exists(Path.Combine(_folder, "Uk", "apple-uk.mp3")));
         }
 
         [Fact]

@@ -180,8 +180,11 @@ namespace myVocabulary.Controls
             }
             catch (Exception)
             {
-                throw;
+                // A recording that fails to download leaves the word without pronunciation, as
+                // when none is found, instead of staying in DOWNLOADING.
+                _state = DOWNLOADSTATE.NOTFOUNDWORD;
             }
+            wb.Dispose();
             Invalidate();
             if (m_OnDownloadFinish != null)
             {
@@ -209,8 +212,10 @@ namespace myVocabulary.Controls
                     path = string.Format("{0}\\{1}-usa.mp3", DownloadUSAPath, _word);
                     _currentUSAFile = path;
                 }
-                myWebClient.DownloadFile(mp3Http, path);
-                myWebClient.Dispose();
+                using (myWebClient)
+                {
+                    myWebClient.DownloadFile(mp3Http, path);
+                }
             }
             _state = DOWNLOADSTATE.DOWNLOADED;
         }
@@ -226,7 +231,9 @@ namespace myVocabulary.Controls
                     foreach (var sFlash in arrSflashs)
                     {
                         string mp3Http = parseHttpMp3(sFlash);
-                        mp3Https.Add(mp3Http);
+                        // An embed without a sound source, such as an unrelated flash object, holds no recording.
+                        if (mp3Http != null)
+                            mp3Https.Add(mp3Http);
                     }
                 }
             }
@@ -235,6 +242,7 @@ namespace myVocabulary.Controls
         private string parseHttpMp3(string sFlash)
         {
             string src = StringExtend.SubStringStartToEnd(sFlash, "sound_src=", "&amp;");
+            if (src == null) return null;
             src = src.Replace("sound_src=", "");
             return src;
         }

@@ -56,9 +56,8 @@ namespace myVocabulary.Controls
         {
             String[] lstrings = SubStrings_StartToEnd(source, start, end);
 
-            // Throws IndexOutOfRangeException when no match is found, including when source is
-            // null.
-            return lstrings[0];
+            // Null when no match is found, including when source is null.
+            return lstrings.Length > 0 ? lstrings[0] : null;
             
         }
 

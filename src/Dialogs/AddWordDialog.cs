@@ -50,10 +50,12 @@ namespace myVocabulary.Dialogs
 
         private void onPronunciationDownloader1_finishDownloadEvent(object sender, PronunciationDownloader.DownloadFinishArgs e)
         {
-            // Both paths are reset before checking the state, so a failed or partial download
-            // leaves no stale file from an earlier word behind.
+            // Both paths are reset and the play buttons disabled before checking the state, so a
+            // failed or partial download leaves no stale file from an earlier word behind.
             _mp3UkFile = null;
             _mp3UsaFile = null;
+            bttnPlayUk.Enabled = false;
+            bttnPlayUsa.Enabled = false;
             if (e.State == PronunciationDownloader.DOWNLOADSTATE.DOWNLOADED)
             {
                 if(!String.IsNullOrEmpty(e.FullUkFile))
@@ -99,8 +101,12 @@ namespace myVocabulary.Dialogs
             // new pronunciation and meaning typed by the user are dropped.
             if (!voc.HasWord(word))
             {
-                // GetCurrentTopic returns null when the topic list is empty, so at least one topic
-                // must exist before a new word can be added.
+                // GetCurrentTopic returns null when the topic list is empty.
+                if (currentTopic == null)
+                {
+                    MessageBox.Show("Please, create a topic for the new word first");
+                    return;
+                }
                 currentTopic.AddWord(word);
                 _mainForm.ModifiedVocabulary = true;
             }
@@ -132,6 +138,10 @@ namespace myVocabulary.Dialogs
             tbNewWord.Text = "<paste the new word>";
             tbPronunciation.Text = "";
             tbWordMeanings.Text = "";
+            _mp3UkFile = null;
+            _mp3UsaFile = null;
+            bttnPlayUk.Enabled = false;
+            bttnPlayUsa.Enabled = false;
             
             tbNewWord.ForeColor = System.Drawing.Color.Gray;
 
@@ -141,13 +151,13 @@ namespace myVocabulary.Dialogs
         private string _mp3UsaFile;
 
         /// <summary>
-        /// Returns null after showing a message when the word, pronunciation or meaning is empty;
-        /// audio files are optional.
+        /// Returns null after showing a message when the word is empty or still the placeholder, or
+        /// the pronunciation or meaning is empty; audio files are optional.
         /// </summary>
         private IdiomWord getWordFromUI()
         {
             IdiomWord newword =new IdiomWord();
-            if(!String.IsNullOrEmpty(tbNewWord.Text))
+            if(!String.IsNullOrEmpty(tbNewWord.Text) && tbNewWord.Text != "<paste the new word>")
             {
                 newword.SetWord(tbNewWord.Text);
             }
@@ -220,20 +230,24 @@ namespace myVocabulary.Dialogs
             }
         }
 
+        private string _lastWordText = "";
+
         private void ontbNewWord_TextChanged(object sender, EventArgs e)
         {
             tbNewWord.ForeColor = System.Drawing.Color.Black;
 
+            // One letter typed or erased may leave only the start of a longer word, so a known word
+            // counts here when it is pasted or set whole, and otherwise when Add is pressed.
+            bool typed = Math.Abs(tbNewWord.Text.Length - _lastWordText.Length) == 1;
+            _lastWordText = tbNewWord.Text;
+
             //Verify if the word already exists
             Vocabulary voc = _mainForm.GetVocabulary();
-            // Every text change triggers this lookup, so typing a known word character by
-            // character can raise its frequency once per matching prefix, and clearUI then
-            // rewrites the box and fires this handler again.
             if (!voc.HasWord(tbNewWord.Text))
             {
                 downloadWordUI();
             }
-            else
+            else if (!typed)
             {
                 IdiomWord word = voc.GetWordByName(tbNewWord.Text);
 
