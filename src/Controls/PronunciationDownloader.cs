@@ -11,7 +11,6 @@ namespace myVocabulary.Controls
     { 
 
         public enum DOWNLOADSTATE { IDLE=0, DOWNLOADED=1, DOWNLOADING=2, READY=3, NOTFOUNDWORD=4, NONE=5 }
-        private PronunciationDownloader.DownloadFinish m_OnDownloadFinish;
         private DOWNLOADSTATE _state;
 
         public DOWNLOADSTATE State
@@ -60,36 +59,7 @@ namespace myVocabulary.Controls
         }
         #region DownloadFinish
         public delegate void DownloadFinish(object sender, DownloadFinishArgs e);
-        public event PronunciationDownloader.DownloadFinish finishDownloadEvent
-        {
-            add
-            {
-                PronunciationDownloader.DownloadFinish DownloadFinish2;
-                PronunciationDownloader.DownloadFinish DownloadFinish1 = m_OnDownloadFinish;
-                do
-                {
-                    DownloadFinish2 = DownloadFinish1;
-                    PronunciationDownloader.DownloadFinish DownloadFinish3 =
-                        (PronunciationDownloader.DownloadFinish)Delegate.Combine(DownloadFinish2, value);
-                    DownloadFinish1 = 
-                        System.Threading.Interlocked.CompareExchange<PronunciationDownloader.DownloadFinish>(ref m_OnDownloadFinish, DownloadFinish3, DownloadFinish2);
-                } while (DownloadFinish1 != DownloadFinish2);
-            }
-            remove
-            {
-                PronunciationDownloader.DownloadFinish DownloadFinish2;
-                PronunciationDownloader.DownloadFinish DownloadFinish1 = m_OnDownloadFinish;
-                do
-                {
-                    DownloadFinish2 = DownloadFinish1;
-                    PronunciationDownloader.DownloadFinish DownloadFinish3 =
-                        (PronunciationDownloader.DownloadFinish)Delegate.Remove(DownloadFinish2, value);
-                    DownloadFinish1 =
-                        System.Threading.Interlocked.CompareExchange<PronunciationDownloader.DownloadFinish>(
-                        ref m_OnDownloadFinish, DownloadFinish3, DownloadFinish2);
-                } while (DownloadFinish1 != DownloadFinish2);
-            }
-        }
+        public event DownloadFinish finishDownloadEvent;
 
 
         protected override void OnPaint(PaintEventArgs pe)
@@ -186,13 +156,13 @@ namespace myVocabulary.Controls
             }
             wb.Dispose();
             Invalidate();
-            if (m_OnDownloadFinish != null)
+            if (finishDownloadEvent != null)
             {
                 DownloadFinishArgs args = new DownloadFinishArgs();
                 args.FullUkFile = _currentUkFile;
                 args.FullUSAfile = _currentUSAFile;
                 args.State = _state;
-                m_OnDownloadFinish(this,args);                
+                finishDownloadEvent(this,args);                
             }
         }
         private void downloadFiles(List<string> mp3Https)
