@@ -20,7 +20,6 @@ namespace myVocabulary.Controls
             List<String> mylist = new List<string>();
             if (source == null) return mylist.ToArray();
 
-            int cont = 0;
             int dist = 1000;
             int finf = 0;
 
@@ -44,7 +43,6 @@ namespace myVocabulary.Controls
 
                     }
                     finf = fin;
-                    cont++;
                 }
                 else
                     dist = -1;//se fuerza para que salga del while

@@ -110,7 +110,7 @@ namespace myVocabulary.Kernel
                         if (xmlReader.AttributeCount == 2)
                         {
                             word.PronunciationUKMP3 = xmlReader.GetAttribute("ukMp3");
-                            word.PronunciationUsaMP3 = (xmlReader.GetAttribute("usaMp3"));
+                            word.PronunciationUsaMP3 = xmlReader.GetAttribute("usaMp3");
                         }
                         else
                         {

@@ -10,8 +10,8 @@ namespace myVocabulary.Kernel
         {
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.Indent = true;
-            settings.IndentChars = ("  ");
-            settings.NewLineChars = ("\r\n");
+            settings.IndentChars = "  ";
+            settings.NewLineChars = "\r\n";
             settings.NewLineHandling = NewLineHandling.Replace;
             // create writer
             using (XmlWriter writer = XmlWriter.Create(xmlFile, settings))

@@ -52,11 +52,11 @@ namespace myVocabulary.Views
                 if (Int32.TryParse(_x.SubItems[_col].Text, out intX) && Int32.TryParse(_y.SubItems[_col].Text, out intY))
                     returnVal = intX.CompareTo(intY);
                 else
-                    returnVal = String.Compare(((ListViewItem)x).SubItems[_col].Text, ((ListViewItem)y).SubItems[_col].Text);
+                    returnVal = String.Compare(_x.SubItems[_col].Text, _y.SubItems[_col].Text);
             }
             if (_x.SubItems[_col].Tag == null || _x.SubItems[_col].Tag is System.String)
             {
-                returnVal = String.Compare(((ListViewItem)x).SubItems[_col].Text, ((ListViewItem)y).SubItems[_col].Text);
+                returnVal = String.Compare(_x.SubItems[_col].Text, _y.SubItems[_col].Text);
             }
 
             if(_order == SortOrder.Descending)
