@@ -90,8 +90,8 @@ namespace myVocabulary
             tvTopics.EndUpdate();
 
             // Rebinding the topic box selects its first topic, which would move the shown word there.
-            IdiomWord shownWord = wordView.MyProperty;
-            wordView.MyProperty = null;
+            IdiomWord shownWord = wordView.Word;
+            wordView.Word = null;
             wordView.SetTopics(topics);
             if (shownWord != null)
                 wordView.ShowWord(shownWord);

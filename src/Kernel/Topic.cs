@@ -69,7 +69,7 @@ namespace myVocabulary.Kernel
         }
 
 
-        internal IdiomWord HasWordByName(string wordName)
+        internal IdiomWord GetWordByName(string wordName)
         {
             IdiomWord retWord = null;
             _words.TryGetValue(wordName, out retWord);

@@ -93,7 +93,7 @@ namespace myVocabulary.Kernel
             IdiomWord buffer;
             foreach (var topic in this.GetTopics())
             {
-                buffer = topic.HasWordByName(wordName);
+                buffer = topic.GetWordByName(wordName);
                 if(buffer!=null)
                     word = buffer;         
             }

@@ -27,7 +27,7 @@ namespace myVocabulary.Views
         /// <summary>
         /// Gets or sets the same word that ShowWord stores, but setting it does not refresh the UI.
         /// </summary>
-        public IdiomWord MyProperty
+        public IdiomWord Word
         {
             get { return _word; }
             set { _word = value; }
